@@ -23,6 +23,8 @@ namespace viergewinnt
         public Form1()
         {
             InitializeComponent();
+            //die Scheiben werden in ein Bild gezeichnet, das die PictureBox bei jedem Neuzeichnen zeigt
+            spielfeld.Image = new Bitmap(spielfeld.Width, spielfeld.Height);
             //beim Start soll Spieler 1 zuerst ziehen
             spieler = 1;
             //das ganze Spielfeld wird mit 0 (keiner ist hier gewesen) initialisiert
@@ -42,8 +44,8 @@ namespace viergewinnt
         //muss bei jedem Click von cmd_x das gleiche machen, kann man in einer Prodecure zusammenfassen
         private void zug(int i)
         {
-            //stellt ein ganz neues Bild zum Zeichnen in die PictureBox
-            Graphics g = spielfeld.CreateGraphics();
+            //zeichnet in das Bild der PictureBox
+            Graphics g = Graphics.FromImage(spielfeld.Image);
             //do-while steuerung
             int y = 0;
             //beim ersten Mal abbrechen variable
@@ -77,6 +79,8 @@ namespace viergewinnt
                 }
                 y++;
             } while (exit == false);
+            g.Dispose();
+            spielfeld.Invalidate();
             // The loop leaves y one past the row just filled, hence y - 1.
             if (gewonnen(y - 1, i) == true )
             {

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -54,7 +55,7 @@ public class Form1Tests
     }
 
     [Fact]
-    public void Drop_StacksDiscsAndPassesTheTurn()
+    public void Drop_StacksAndDrawsDiscsAndPassesTheTurn()
     {
         using (var spiel = Spiel())
         {
@@ -62,6 +63,12 @@ public class Form1Tests
             Assert.Equal(1, spiel.feld[0, 3]);
             Assert.Equal(2, spiel.feld[1, 3]);
             Assert.Equal(1, spiel.spieler);
+            // A repaint of the board, as after the window was covered, still shows both discs.
+            var spielfeld = (Control)typeof(Form1).GetField("spielfeld", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(spiel);
+            var bild = new Bitmap(spielfeld.Width, spielfeld.Height);
+            spielfeld.DrawToBitmap(bild, new Rectangle(0, 0, bild.Width, bild.Height));
+            Assert.Equal(Color.Yellow.ToArgb(), bild.GetPixel(175, 405).ToArgb());
+            Assert.Equal(Color.Red.ToArgb(), bild.GetPixel(175, 335).ToArgb());
         }
     }
 
