@@ -157,25 +157,25 @@ namespace viergewinnt
             // placed.
             int spieler = feld[y, x];
             int counter;
-            int counter2;
+            int zeile;
             bool abbruch = false;
             bool gewonnen = false;
             //brauche x, y-Koordinaten x textbox dreht sich um 90 grad!
             //1. Senkrecht nach unten
-            counter2 = y;
+            zeile = y;
             counter = 0;
             // With y < 3 there are fewer than four cells at or below the disc, so the vertical
             // check is skipped.
-            if(counter2 < 3)
+            if(zeile < 3)
             {
                 abbruch = true;
             }
             // Counts downward starting with the placed disc itself.
             while(abbruch == false && counter < 4)
             {
-                if(feld[counter2,x] == spieler)
+                if(feld[zeile,x] == spieler)
                 {
-                    counter2--;
+                    zeile--;
                     counter++;
                 }
                 else
@@ -188,17 +188,17 @@ namespace viergewinnt
                 gewonnen = true;
             }
             //2. Waagerecht nach rechts
-            counter2 = y;
-            int counter3 = x;
+            zeile = y;
+            int spalte = x;
             counter = 0;
             abbruch = false;
             // The row stays fixed while the column runs up to 7, the last index of the array's
             // width.
-            while(abbruch == false && counter < 4 && counter3 < 8)
+            while(abbruch == false && counter < 4 && spalte < 8)
             {
-                if(feld[counter2,counter3] == spieler)
+                if(feld[zeile,spalte] == spieler)
                 {
-                    counter3++;
+                    spalte++;
                     counter++;
                 }
                 else
@@ -211,17 +211,17 @@ namespace viergewinnt
                 gewonnen = true;
             }
             //3. waagerecht nach links
-            counter3 = x-1;
+            spalte = x-1;
             abbruch = false;
             // counter is not reset, so the left run adds to the right run. The left scan starts at
             // x-1 so the placed disc is not counted twice. With discs in columns 2 to 5 and the
             // drop in 4, the right scan counts 4 and 5 and the left scan counts 3 and 2, for a
             // total of 4.
-            while(abbruch == false && counter < 4 && counter3 > -1)
+            while(abbruch == false && counter < 4 && spalte > -1)
             {
-                if(feld[counter2,counter3] == spieler)
+                if(feld[zeile,spalte] == spieler)
                 {
-                    counter3--;
+                    spalte--;
                     counter++;
                 }
                 else
@@ -234,16 +234,16 @@ namespace viergewinnt
                 gewonnen = true;
             }
             //4. ansteigend nach rechts
-            counter2 = y;
-            counter3 = x;
+            zeile = y;
+            spalte = x;
             counter = 0;
             abbruch = false;
-            while(abbruch == false && counter < 4 && counter3 < 8 && counter2 < 6 )
+            while(abbruch == false && counter < 4 && spalte < 8 && zeile < 6 )
             {
-                if(feld[counter2,counter3] == spieler)
+                if(feld[zeile,spalte] == spieler)
                 {
-                    counter3++;
-                    counter2++;
+                    spalte++;
+                    zeile++;
                     counter++;
                 }
                 else
@@ -256,17 +256,17 @@ namespace viergewinnt
                 gewonnen = true;
             }
             //5. ansteigend nach links
-            counter2 = y - 1;
-            counter3 = x - 1;
+            zeile = y - 1;
+            spalte = x - 1;
             abbruch = false;
             // Continues the count from step 4 down-left, starting one cell diagonally away from
             // the placed disc.
-            while(abbruch == false && counter < 4 && counter3 > -1 && counter2 > -1)
+            while(abbruch == false && counter < 4 && spalte > -1 && zeile > -1)
             {
-                    if(feld[counter2,counter3] == spieler)
+                    if(feld[zeile,spalte] == spieler)
                     {
-                        counter3--;
-                        counter2--;
+                        spalte--;
+                        zeile--;
                         counter++;
                     }
                     else
@@ -279,17 +279,17 @@ namespace viergewinnt
                 gewonnen = true;
             }
             //6. abfallend nach rechts
-            counter2 = y;
-            counter3 = x;
+            zeile = y;
+            spalte = x;
             counter = 0;
             abbruch = false;
             // Goes up and to the left, because rows grow upward.
-            while(abbruch == false && counter < 4 && counter3 > -1 && counter2 < 6)
+            while(abbruch == false && counter < 4 && spalte > -1 && zeile < 6)
             {
-                if(feld[counter2,counter3] == spieler)
+                if(feld[zeile,spalte] == spieler)
                 {
-                    counter3--;
-                    counter2++;
+                    spalte--;
+                    zeile++;
                     counter++;
                 }
                 else
@@ -302,17 +302,17 @@ namespace viergewinnt
                 gewonnen = true;
             }
             //7. nach links abfallend
-            counter2 = y - 1;
-            counter3 = x + 1;
+            zeile = y - 1;
+            spalte = x + 1;
             abbruch = false;
             // Continues the count from step 6 down-right, starting one cell away from the placed
             // disc.
-            while(abbruch == false && counter < 4 && counter3 < 8 && counter2 > -1)
+            while(abbruch == false && counter < 4 && spalte < 8 && zeile > -1)
             {
-                if(feld[counter2,counter3] == spieler)
+                if(feld[zeile,spalte] == spieler)
                 {
-                    counter3++;
-                    counter2--;
+                    spalte++;
+                    zeile--;
                     counter++;
                 }
                 else
